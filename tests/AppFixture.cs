@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace IntraNetCheck.Tests
+{
+    /// <summary>
+    /// The program keeps its config in the config folder (the home folder on Mono) and reads the
+    /// browser settings from the per-user registry: tests that touch them save both first and put
+    /// them back after.
+    /// </summary>
+    public class AppFixture : IDisposable
+    {
+        public const string IeKey = @"Software\Microsoft\Windows\CurrentVersion\Internet Settings";
+        public static readonly string ConfigPath = XmlConfig.GetXmlConfigDir() + Path.DirectorySeparatorChar + Param.STR_XML_CONFIG_FILE;
+        readonly byte[] savedConfig;
+        readonly object savedFlags, savedScript;
+
+        public AppFixture()
+        {
+            savedConfig = File.Exists(ConfigPath) ? File.ReadAllBytes(ConfigPath) : null;
+            savedScript = Registry.CurrentUser.CreateSubKey(IeKey).GetValue("AutoConfigURL");
+            savedFlags = Registry.CurrentUser.CreateSubKey(IeKey + @"\Connections").GetValue("DefaultConnectionSettings");
+            SetIeFlags(0);
+        }
+
+        public static void SetIeFlags(byte b)
+        {
+            using (var key = Registry.CurrentUser.CreateSubKey(IeKey + @"\Connections"))
+            {
+                key.SetValue("DefaultConnectionSettings", new byte[] { 0x46, 0, 0, 0, 0, 0, 0, 0, b, 0, 0, 0 }, RegistryValueKind.Binary);
+            }
+        }
+
+        public void Dispose()
+        {
+            if (savedConfig != null) File.WriteAllBytes(ConfigPath, savedConfig); else File.Delete(ConfigPath);
+            using (var key = Registry.CurrentUser.CreateSubKey(IeKey))
+            {
+                if (savedScript != null) key.SetValue("AutoConfigURL", savedScript); else key.DeleteValue("AutoConfigURL", false);
+            }
+            using (var key = Registry.CurrentUser.CreateSubKey(IeKey + @"\Connections"))
+            {
+                if (savedFlags != null) key.SetValue("DefaultConnectionSettings", savedFlags, RegistryValueKind.Binary); else key.DeleteValue("DefaultConnectionSettings", false);
+            }
+        }
+
+        /// <summary>A private control or field of a form, by its designer name.</summary>
+        public static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        public static void Click(Form form, string name)
+        {
+            Get<Button>(form, name).PerformClick();
+        }
+    }
+
+    [CollectionDefinition("app")]
+    public class AppCollection : ICollectionFixture<AppFixture> { }
+}
