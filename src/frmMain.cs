@@ -139,8 +139,12 @@ namespace IntraNetCheck
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
            // Closing any main form ends the whole app. This includes a form hidden by a language
-           // switch.
-           Application.Exit();
+           // switch. Application.Exit itself closes every form with ApplicationExitCall, and
+           // Mono's Exit doesn't guard against being called again from here.
+           if (e.CloseReason != CloseReason.ApplicationExitCall)
+           {
+              Application.Exit();
+           }
         }
 
         /// <summary>
