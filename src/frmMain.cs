@@ -829,7 +829,8 @@ namespace IntraNetCheck
 
         private void importConfigIToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            gCfg = clsFunc.OpenConfigFile();
+            // Null means the dialog was cancelled: the config that was there stays.
+            gCfg = clsFunc.OpenConfigFile() ?? gCfg;
             return;
         }
 

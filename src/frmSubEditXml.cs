@@ -220,10 +220,14 @@ namespace IntraNetCheck
 
         private void btnImport_Click(object sender, EventArgs e)
         {
-            // Importing replaces the whole configuration in memory, but the comment and the
-            // default text boxes keep showing their old values, and a later save writes those old
-            // values back.
-            gCfg = clsFunc.OpenConfigFile();
+            // Importing replaces the whole configuration in memory and shows its comment and
+            // defaults, as Load does; a cancelled dialog keeps the configuration that was there.
+            XmlConfig cfg = clsFunc.OpenConfigFile();
+            if (cfg == null) return;
+            gCfg = cfg;
+            txtComment.Text = gCfg.strComment;
+            txtGlobalUrl.Text = gCfg.txtGlobalUrl;
+            txtGlobalIpReg.Text = gCfg.txtGlobalIpReg;
             updateRadioButtons(0);
 
             lblOutput.Text = clsFunc.addNowString(Properties.Resources.MSG_4033_BTN_ImportAfter);

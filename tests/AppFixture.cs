@@ -60,6 +60,28 @@ namespace IntraNetCheck.Tests
         {
             Get<Button>(form, name).PerformClick();
         }
+
+        /// <summary>
+        /// Closes the next dialog that opens (a message box or a file dialog, which Mono shows as
+        /// forms) with the given result, from a timer that runs in the dialog's own loop.
+        /// </summary>
+        public static void Answer(DialogResult answer)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.Modal)
+                    {
+                        timer.Dispose();
+                        f.DialogResult = answer;
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
     }
 
     [CollectionDefinition("app")]
