@@ -56,9 +56,13 @@ namespace IntraNetCheck.Tests
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
+        /// <summary>
+        /// Raises the button's Click as a user's click does; PerformClick skips buttons on a tab
+        /// page that isn't shown.
+        /// </summary>
         public static void Click(Form form, string name)
         {
-            Get<Button>(form, name).PerformClick();
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Button>(form, name), new object[] { EventArgs.Empty });
         }
 
         /// <summary>
