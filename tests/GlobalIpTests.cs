@@ -1,0 +1,52 @@
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using IntraNetCheck.Properties;
+using Xunit;
+
+namespace IntraNetCheck.Tests
+{
+    public class GlobalIpTests
+    {
+        /// <summary>Serves one HTTP/1.0 answer with the given body on a port of 127.0.0.1.</summary>
+        static string Url(string body, out Task served)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            served = Task.Run(() =>
+            {
+                using (TcpClient client = listener.AcceptTcpClient())
+                {
+                    NetworkStream stream = client.GetStream();
+                    stream.Read(new byte[1024], 0, 1024);
+                    byte[] answer = Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Type: text/plain\r\n\r\n" + body);
+                    stream.Write(answer, 0, answer.Length);
+                }
+                listener.Stop();
+            });
+            return "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/ip";
+        }
+
+        [Fact]
+        public void TheAddressOnThePageIsTheGlobalIp()
+        {
+            Task served;
+            var tai = new TcpAccessInfo(Url("Your IP address: 127.0.0.1", out served));
+            tai.setHttpsProtocol();
+            GlobalIpUrlCheckResult result = tai.AnalyzeGlobalipUrl();
+            Assert.True(served.Wait(5000));
+            Assert.False(result.boolError);
+            Assert.Equal("127.0.0.1", result.strFirstGlobalIp);
+        }
+
+        [Fact]
+        public void TwoDifferentAddressesOnThePageAreAnError()
+        {
+            Task served;
+            GlobalIpUrlCheckResult result = new TcpAccessInfo(Url("203.0.113.5 203.0.113.5 198.51.100.7", out served)).AnalyzeGlobalipUrl();
+            Assert.True(result.boolError);
+            Assert.Equal(Resources.ERR_1212_GIP_MultiIP + " 203.0.113.5 198.51.100.7 ", result.strResult);
+        }
+    }
+}
