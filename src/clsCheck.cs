@@ -228,12 +228,10 @@ namespace IntraNetCheck
                     // as static.
                     if (N.lstStrDhcpServer.Count >= 1)
                     {
-                        // boolOk is reset once per adapter, not per server. After one server on
-                        // the adapter matches, later unmatched servers on that adapter are not
-                        // reported.
-                        bool boolOk = false;
                         for (int j = 0; j < N.lstStrDhcpServer.Count; j++)
                         {
+                            // boolOk is reset for each server, so each one is judged on its own.
+                            bool boolOk = false;
                             long lngServerIp = clsFunc.StrToLngIp(N.lstStrDhcpServer[j]);
                             // The client address is read at the server's index. lstStrIp must have
                             // at least as many entries as lstStrDhcpServer, or the indexer throws.
@@ -327,12 +325,11 @@ namespace IntraNetCheck
             {
                 if (N.lstStrDhcpServer.Count <= 0)
                 {
-                    // boolOk is reset per adapter, not per address. After the first address
-                    // matches, later out-of-range addresses on the same adapter are not reported.
-                    bool boolOk = false;
                     string strStatic = String.Join(", ", xml.lstStrStaticIpRange);
                     for (int j = 0; j < N.lstStrIp.Count; j++)
                     {
+                        // boolOk is reset for each address, so each one is judged on its own.
+                        bool boolOk = false;
                         long lngIp = clsFunc.StrToLngIp(N.lstStrIp[j]);
                         string strIp = N.lstStrIp[j];
                         // lstStrMask must run parallel to lstStrIp with at least as many entries.

@@ -55,6 +55,26 @@ namespace IntraNetCheck.Tests
         }
 
         [Fact]
+        public void EachStaticAddressAndEachDhcpServerIsJudgedOnItsOwn()
+        {
+            var xml = new XmlProfile { chkStaticIp = true, intStaticIp = 2, chkDhcp = true, intDhcp = 2 };
+            xml.lstStrStaticIpRange.Add("10.0.0.1 - 10.0.0.9");
+            xml.lstStrStaticMaskRange.Add("255.255.255.0");
+            xml.lstStrDhcpServerIp.Add("192.168.1.1");
+            var fixedNic = Adapter("10.0.0.5", "10.0.0.254", "10.0.0.254");
+            fixedNic.lstStrIp.Add("10.0.1.5");
+            fixedNic.lstStrMask.Add("255.255.255.0");
+            var dhcpNic = Adapter("192.168.1.20", "192.168.1.1", "192.168.1.1", "192.168.1.1", "172.16.0.1");
+            dhcpNic.lstStrIp.Add("192.168.1.21");
+            dhcpNic.lstStrMask.Add("255.255.255.0");
+
+            Assert.Equal(new[] {
+                Resources.ERR_1032_DHCP_ServerIpAddress + "|172.16.0.1",
+                Resources.ERR_1022_STATIC_IpAddress + "|10.0.1.5",
+            }, Analyze(xml, new IESetting(), new List<NInfo> { fixedNic, dhcpNic }));
+        }
+
+        [Fact]
         public void InternetTestReachesAListenerAndReportsAPortWhereNoneListens()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
