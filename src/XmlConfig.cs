@@ -129,9 +129,12 @@ namespace IntraNetCheck
 
       public void ReadIE11Options()
       {
-         // Opened writable though only read; a missing key makes OpenSubKey return null and this
-         // line throw.
-         object value = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Internet Settings", true).GetValue("AutoConfigURL");
+         // Opened writable though only read; a missing key makes OpenSubKey return null and the
+         // next line throw. Each key is closed after its read: Mono keeps serving an open key's
+         // values as first read, so a reload would not see a changed setting.
+         Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Internet Settings", true);
+         object value = key.GetValue("AutoConfigURL");
+         key.Close();
          if (value != null)
          {
             this.strAutoConfig = value.ToString();
@@ -140,26 +143,19 @@ namespace IntraNetCheck
          {
             this.strAutoConfig = string.Empty;
          }
-         value = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Internet Settings\Connections", true).GetValue("DefaultConnectionSettings");
+         key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Internet Settings\Connections", true);
+         value = key.GetValue("DefaultConnectionSettings");
+         key.Close();
          if (value != null)
          {
             // Takes the flag byte at offset 8 of the stored blob; a blob shorter than 9 bytes
             // throws.
             byte b = ((byte[])value)[8];
-            // Flags are only ever set, never cleared, so a reused instance keeps earlier true
-            // values.
-            if ((b & 8) == 8)
-            {
-               this.boolAutoDetect = true;
-            }
-            if ((b & 4) == 4)
-            {
-               this.boolAutoConfig = true;
-            }
-            if ((b & 2) == 2)
-            {
-               this.boolProxyUse = true;
-            }
+            // Each flag takes the value of its bit, so reading again into a reused instance also
+            // clears a flag that was turned off.
+            this.boolAutoDetect = (b & 8) == 8;
+            this.boolAutoConfig = (b & 4) == 4;
+            this.boolProxyUse = (b & 2) == 2;
          }
       }
       public string getClipboardText()
