@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -57,34 +58,44 @@ namespace IntraNetCheck.Tests
         }
 
         /// <summary>
-        /// Raises the button's Click as a user's click does; PerformClick skips buttons on a tab
-        /// page that isn't shown.
+        /// Raises a button's or menu item's Click as a user's click does; PerformClick skips
+        /// buttons on a tab page that isn't shown.
         /// </summary>
-        public static void Click(Form form, string name)
+        public static void Click(object form, string name)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Button>(form, name), new object[] { EventArgs.Empty });
+            object item = Get<object>(form, name);
+            item.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null).Invoke(item, new object[] { EventArgs.Empty });
         }
 
         /// <summary>
-        /// Closes the next dialog that opens (a message box or a file dialog, which Mono shows as
-        /// forms) with the given result, from a timer that runs in the dialog's own loop.
+        /// Handles the dialogs that open next, in turn (message boxes and file dialogs, which Mono
+        /// shows as forms, and the program's own modal forms): each function gets the dialog and
+        /// gives the result that closes it, from a timer that runs in the dialog's own loop.
         /// </summary>
-        public static void Answer(DialogResult answer)
+        public static void Dialogs(params Func<Form, DialogResult>[] answers)
         {
+            var queue = new Queue<Func<Form, DialogResult>>(answers);
+            var seen = new HashSet<Form>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f.Modal)
+                    if (f.Modal && seen.Add(f))
                     {
-                        timer.Dispose();
-                        f.DialogResult = answer;
+                        if (queue.Count == 1) timer.Dispose();
+                        DialogResult result = queue.Dequeue()(f);
+                        if (result != DialogResult.None) f.DialogResult = result;
                         return;
                     }
                 }
             };
             timer.Start();
+        }
+
+        public static void Answer(DialogResult answer)
+        {
+            Dialogs(f => answer);
         }
     }
 

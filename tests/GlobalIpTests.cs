@@ -2,6 +2,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using IntraNetCheck.Properties;
 using Xunit;
 
@@ -29,13 +30,13 @@ namespace IntraNetCheck.Tests
         }
 
         [Fact]
-        public void TheAddressOnThePageIsTheGlobalIp()
+        public async Task TheAddressOnThePageIsTheGlobalIp()
         {
             Task served;
             var tai = new TcpAccessInfo(Url("Your IP address: 127.0.0.1", out served));
             tai.setHttpsProtocol();
             GlobalIpUrlCheckResult result = tai.AnalyzeGlobalipUrl();
-            Assert.True(served.Wait(5000));
+            await served;
             Assert.False(result.boolError);
             Assert.Equal("127.0.0.1", result.strFirstGlobalIp);
         }
@@ -47,6 +48,31 @@ namespace IntraNetCheck.Tests
             GlobalIpUrlCheckResult result = new TcpAccessInfo(Url("203.0.113.5 203.0.113.5 198.51.100.7", out served)).AnalyzeGlobalipUrl();
             Assert.True(result.boolError);
             Assert.Equal(Resources.ERR_1212_GIP_MultiIP + " 203.0.113.5 198.51.100.7 ", result.strResult);
+        }
+
+        [Fact]
+        public void UrlCheckSaysOkForThePageAndFailsWhereNothingListens()
+        {
+            Task served;
+            string url = Url("Your IP address: 127.0.0.1", out served);
+            string caption = null;
+            AppFixture.Dialogs(f => DialogResult.Yes, f => { caption = f.Text; return DialogResult.OK; });
+            clsFunc.MsgCheckGlobalipUrl(url, "URL");
+            Assert.Equal(Resources.MSG_4007_FORM_Success, caption);
+
+            // The listener answered once and has stopped.
+            AppFixture.Dialogs(f => DialogResult.Yes, f => { caption = f.Text; return DialogResult.OK; });
+            clsFunc.MsgCheckGlobalipUrl(url, "URL");
+            Assert.Equal(Resources.MSG_4008_FORM_Failed, caption);
+        }
+
+        [Fact]
+        public void RegexCheckFailsForAnInvalidPattern()
+        {
+            string caption = null;
+            AppFixture.Dialogs(f => { caption = f.Text; return DialogResult.OK; });
+            clsFunc.MsgCheckRegExp(@"^(10\.", "IP");
+            Assert.Equal(Resources.MSG_4008_FORM_Failed, caption);
         }
     }
 }
