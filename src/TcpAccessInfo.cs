@@ -71,7 +71,7 @@ namespace IntraNetCheck
          //
          // url/path形式のpath情報を取得して、strPathに格納
          //
-         var reg2 = new Regex(@"([\w\.]+)(/.*)", RegexOptions.IgnoreCase);
+         var reg2 = new Regex(@"([\w\.\-]+)(/.*)", RegexOptions.IgnoreCase);
          match = reg2.Matches(strUrl);
          if (match.Count > 0)
          {
@@ -83,7 +83,7 @@ namespace IntraNetCheck
          //
          // urlからHostnameを取得して、strHostnameに格納
          //
-         var reg3 = new Regex(@"([\w\.]+)", RegexOptions.IgnoreCase);
+         var reg3 = new Regex(@"([\w\.\-]+)", RegexOptions.IgnoreCase);
          match = reg3.Matches(strUrl);
          if (match.Count > 0)
          {

@@ -109,6 +109,9 @@ namespace IntraNetCheck.Tests
 
             var unknown = clsCheck.testTcpAccess("no-such-host.invalid", Param.Null_PORT, Param.Null_TIMEOUT, Param.Intra_DEFAULT_PORT, Param.Intra_DEFAULT_TIMEOUT);
             Assert.Equal(Resources.ERR_1210_HostResolve, unknown.strErrMsg);
+            // A hyphen belongs to the host name, with or without a path after it.
+            Assert.Equal("no-such-host.invalid", unknown.strLaptopValue);
+            Assert.Equal("no-such-host.invalid", clsCheck.testPing("http://no-such-host.invalid/ip", Param.Null_TIMEOUT, Param.Intra_DEFAULT_TIMEOUT).strLaptopValue);
         }
     }
 }
