@@ -230,7 +230,7 @@ namespace IntraNetCheck
 
         #region  -- XML
         //load xml
-        public static XmlConfig XmlLoadSetting2(string argStrXmlFile)
+        public static XmlConfig XmlLoadSetting2(string argStrXmlFile, bool argBoolThrow = false)
         {
             XmlConfig cfg = new XmlConfig();
             // A missing file yields a default config instead of an error.
@@ -244,12 +244,13 @@ namespace IntraNetCheck
             try
             {
                 // Unreadable content is swallowed, so a corrupt file returns the same defaults as
-                // a missing one.
+                // a missing one; on import (argBoolThrow) the error reaches the caller instead.
                 cfg = (XmlConfig)serializer.Deserialize(fs);
             }
             catch(Exception)
             {
-
+                fs.Close();
+                if (argBoolThrow) throw;
             }
             fs.Close();
             return cfg;
@@ -399,12 +400,21 @@ namespace IntraNetCheck
             OFD.CheckPathExists = true;
             if (OFD.ShowDialog() != DialogResult.OK)
             {
-                // Null means the user cancelled the dialog.
+                // Null means the user cancelled the dialog, or the file did not load.
                 return null;
             }
-            // The success message appears even when the file did not deserialize, because
-            // XmlLoadSetting2 returns defaults on error.
-            XmlConfig Xml = XmlLoadSetting2(OFD.FileName);
+            // A file that does not deserialize is reported and, like a cancel, keeps the config
+            // the caller has.
+            XmlConfig Xml;
+            try
+            {
+                Xml = XmlLoadSetting2(OFD.FileName, true);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(OFD.FileName, Resources.MSG_4008_FORM_Failed, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return null;
+            }
             MessageBox.Show(Resources.MSG_4033_BTN_ImportAfter, Resources.MSG_4007_FORM_Success, MessageBoxButtons.OK, MessageBoxIcon.Information);
             return Xml;
         }

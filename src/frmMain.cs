@@ -586,7 +586,9 @@ namespace IntraNetCheck
             }
 
             // 選んでなければ以降処理しない
-            if (intSelIdx < 0)
+            // An import leaves the buttons as they were, so a checked button can lie past the
+            // imported profiles; as in getXmlProfile, nothing is opened then.
+            if (intSelIdx < 0 || intSelIdx >= gCfg.lstXmls.Count)
             {
                 return;
             }
@@ -829,7 +831,8 @@ namespace IntraNetCheck
 
         private void importConfigIToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Null means the dialog was cancelled: the config that was there stays.
+            // Null means the dialog was cancelled or the file did not load: the config that was
+            // there stays.
             gCfg = clsFunc.OpenConfigFile() ?? gCfg;
             return;
         }

@@ -221,7 +221,8 @@ namespace IntraNetCheck
         private void btnImport_Click(object sender, EventArgs e)
         {
             // Importing replaces the whole configuration in memory and shows its comment and
-            // defaults, as Load does; a cancelled dialog keeps the configuration that was there.
+            // defaults, as Load does; a cancelled dialog or a file that did not load keeps the
+            // configuration that was there.
             XmlConfig cfg = clsFunc.OpenConfigFile();
             if (cfg == null) return;
             gCfg = cfg;

@@ -140,7 +140,7 @@ namespace IntraNetCheck.Tests
         }
 
         [Fact]
-        public void CancelledImportKeepsTheProfilesForTheNextCheck()
+        public void CancelledOrUnreadableImportKeepsTheProfilesForTheNextCheck()
         {
             WriteConfig("Office");
             using (var frm = new frmMain())
@@ -150,6 +150,38 @@ namespace IntraNetCheck.Tests
                 AppFixture.Click(frm, "importConfigIToolStripMenuItem");
                 AppFixture.Click(frm, "btnAnalyze");
                 Assert.Equal(Properties.Resources.MSG_4009_FORM_NoError, AppFixture.Get<TextBox>(frm, "txtResult").Text);
+
+                File.WriteAllText(AppFixture.ConfigPath, "<notAConfig />");
+                string caption = null;
+                AppFixture.Dialogs(OpenTheFileGiven, f => { caption = f.Text; return DialogResult.OK; });
+                AppFixture.Click(frm, "importConfigIToolStripMenuItem");
+                Assert.Equal(Properties.Resources.MSG_4008_FORM_Failed, caption);
+                AppFixture.Click(frm, "btnAnalyze");
+                Assert.Equal(Properties.Resources.MSG_4009_FORM_NoError, AppFixture.Get<TextBox>(frm, "txtResult").Text);
+            }
+        }
+
+        /// <summary>Presses Open in the import dialog, which offers the config file.</summary>
+        static DialogResult OpenTheFileGiven(Form dialog)
+        {
+            ((Button)dialog.AcceptButton).PerformClick();
+            return DialogResult.None;
+        }
+
+        [Fact]
+        public void ProfileLinkOpensNothingForAButtonPastTheImportedProfiles()
+        {
+            WriteConfig("Office", "Home");
+            using (var frm = new frmMain())
+            {
+                frm.Show();
+                AppFixture.Get<Panel>(frm, "panelNet").Controls.OfType<RadioButton>().Last().Checked = true;
+                WriteConfig("Office");
+                AppFixture.Dialogs(OpenTheFileGiven, f => DialogResult.OK);
+                AppFixture.Click(frm, "importConfigIToolStripMenuItem");
+                var lnk = AppFixture.Get<LinkLabel>(frm, "lnkProfile");
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lnk, new object[] { new LinkLabelLinkClickedEventArgs(lnk.Links[0]) });
+                Assert.Equal("Office", AppFixture.Get<XmlConfig>(frm, "gCfg").lstXmls.Single().strSetName);
             }
         }
 
