@@ -84,7 +84,9 @@ namespace IntraNetCheck
          {
             return;
          }
-         Clipboard.SetText(this.txtInactNicInfo.Text);
+         // SetText refuses an empty text, which the box holds when no adapter is inactive.
+         if (this.txtInactNicInfo.Text == string.Empty) Clipboard.Clear();
+         else Clipboard.SetText(this.txtInactNicInfo.Text);
          lblOutput.Text = clsFunc.addNowString(Resources.MSG_4042_BTN_NicClipAfter);
       }
 

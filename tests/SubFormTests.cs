@@ -36,6 +36,22 @@ namespace IntraNetCheck.Tests
         }
 
         [Fact]
+        public void CopyingAnEmptyInactiveListEmptiesTheClipboard()
+        {
+            using (var frm = new frmSubNic())
+            {
+                frm.glstNinfo = new List<NInfo> { Nic("eth0", "Ethernet", "Up") };
+                frm.gIeSetting = new IESetting();
+                frm.Show();
+                Assert.Equal("", frm.txtInactNicInfo.Text);
+                Clipboard.SetText("old");
+                AppFixture.Answer(DialogResult.Yes);
+                AppFixture.Click(frm, "btnInactCopy");
+                Assert.False(Clipboard.ContainsText());
+            }
+        }
+
+        [Fact]
         public void AboutTextNamesTheProgramAndItsVersion()
         {
             using (var frm = new frmSubAbout())
