@@ -32,6 +32,7 @@ namespace IntraNetCheck
             }
             catch (Exception)
             {
+                client.Close();
                 errMsg.Add(new ErrorMessage(Properties.Resources.ERR_2022_TcpFailed, argStrUrl));
             }
 
@@ -60,11 +61,11 @@ namespace IntraNetCheck
                 byte[] recvBytes = new byte[2048];
 
                 int recv;
-                // Each read replaces result, so only the last chunk received is returned.
+                // Each chunk received is appended; the last read returns 0 bytes and adds nothing.
                 do
                 {
                     recv = ssl.Read(recvBytes, 0, recvBytes.Length);
-                    result = Encoding.UTF8.GetString(recvBytes, 0, recv);
+                    result += Encoding.UTF8.GetString(recvBytes, 0, recv);
                 } while (recv != 0);
                 client.Close();
             }
