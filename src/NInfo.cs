@@ -140,12 +140,12 @@ namespace IntraNetCheck
          if (a.strStatus != b.strStatus)
          {
             // Any status other than "Up" counts as equal here, so two non-Up statuses that differ
-            // return 1 both ways and the sort order between them is not stable.
+            // go on to the type and name order.
             if (a.strStatus == "Up")
             {
                return -1;
             }
-            else
+            else if (b.strStatus == "Up")
             {
                return 1;
             }

@@ -441,12 +441,14 @@ namespace IntraNetCheck
             string strHostPort = argStrHostname + ":" + intPort.ToString();
             try
             {
-                TcpClient client = new TcpClient();
-                //TimeOut
-                if (!client.ConnectAsync(strHostname, intPort).Wait(Timeout * 1000))
+                using (TcpClient client = new TcpClient())
                 {
-                    client.Close();
-                    throw new SocketException(10060);
+                    //TimeOut
+                    if (!client.ConnectAsync(strHostname, intPort).Wait(Timeout * 1000))
+                    {
+                        client.Close();
+                        throw new SocketException(10060);
+                    }
                 }
             }
             catch (Exception)

@@ -88,6 +88,7 @@ namespace IntraNetCheck
                 for (int i = 0; i < gRadioButtons.Length; i++)
                 {
                     panelNet.Controls.Remove(gRadioButtons[i]);
+                    gRadioButtons[i].Dispose();
                 }
             }
 

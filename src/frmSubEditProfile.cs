@@ -917,7 +917,7 @@ namespace IntraNetCheck
 
             if (intIndexLast > 0)
             {
-                lastTop = gTxtInetPingUrl[intIndexLast - 1].Top;
+                lastTop = gLblInetPingNo[intIndexLast - 1].Top;
                 lastTop += gMoveY - gIntFixLabelY;
             }
             Array.Resize(ref gLblInetPingNo, intIndexTextboxAdd);
@@ -998,7 +998,7 @@ namespace IntraNetCheck
 
             if (intIndexLast > 0)
             {        
-                lastTop = gTxtInetTcpUrl[intIndexLast - 1].Top;
+                lastTop = gLblInetTcpNo[intIndexLast - 1].Top;
                 lastTop += gMoveY - gIntFixLabelY;
             }
 
@@ -1044,7 +1044,7 @@ namespace IntraNetCheck
 
             if (intIndexLast > 0)
             {
-                lastTop = gTxtIntraPingUrl[intIndexLast - 1].Top;
+                lastTop = gLblIntraPingNo[intIndexLast - 1].Top;
                 lastTop += gMoveY - gIntFixLabelY;
             }
             Array.Resize(ref gLblIntraPingNo, intIndexTextboxAdd);
@@ -1086,7 +1086,7 @@ namespace IntraNetCheck
 
             if (intIndexLast > 0)
             {
-                lastTop = gTxtIntraTcpUrl[intIndexLast - 1].Top;
+                lastTop = gLblIntraTcpNo[intIndexLast - 1].Top;
                 lastTop += gMoveY - gIntFixLabelY;
             }
 

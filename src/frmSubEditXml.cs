@@ -103,7 +103,7 @@ namespace IntraNetCheck
                 for (int i = 0; i < gRadioButtons.Length; i++)
                 {
                     this.panelNet.Controls.Remove(gRadioButtons[i]);
-                    
+                    gRadioButtons[i].Dispose();
                 }
             }
 
