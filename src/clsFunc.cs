@@ -249,8 +249,11 @@ namespace IntraNetCheck
             }
             catch(Exception)
             {
-                fs.Close();
-                if (argBoolThrow) throw;
+                if (argBoolThrow)
+                {
+                    fs.Close();
+                    throw;
+                }
             }
             fs.Close();
             return cfg;

@@ -118,6 +118,12 @@ namespace IntraNetCheck.Tests
             }
         }
 
+        static void ClickProfileLink(frmMain frm)
+        {
+            var lnk = AppFixture.Get<LinkLabel>(frm, "lnkProfile");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lnk, new object[] { new LinkLabelLinkClickedEventArgs(lnk.Links[0]) });
+        }
+
         [Fact]
         public void TemporaryEditChangesTheProfileInMemoryOnly()
         {
@@ -132,8 +138,7 @@ namespace IntraNetCheck.Tests
                     AppFixture.Click(f, "btnClose");
                     return DialogResult.None;
                 });
-                var lnk = AppFixture.Get<LinkLabel>(frm, "lnkProfile");
-                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lnk, new object[] { new LinkLabelLinkClickedEventArgs(lnk.Links[0]) });
+                ClickProfileLink(frm);
                 Assert.Equal("Office (moved)", AppFixture.Get<XmlConfig>(frm, "gCfg").lstXmls[0].strSetName);
             }
             Assert.Equal(file, File.ReadAllBytes(AppFixture.ConfigPath));
@@ -179,8 +184,7 @@ namespace IntraNetCheck.Tests
                 WriteConfig("Office");
                 AppFixture.Dialogs(OpenTheFileGiven, f => DialogResult.OK);
                 AppFixture.Click(frm, "importConfigIToolStripMenuItem");
-                var lnk = AppFixture.Get<LinkLabel>(frm, "lnkProfile");
-                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lnk, new object[] { new LinkLabelLinkClickedEventArgs(lnk.Links[0]) });
+                ClickProfileLink(frm);
                 Assert.Equal("Office", AppFixture.Get<XmlConfig>(frm, "gCfg").lstXmls.Single().strSetName);
             }
         }
