@@ -197,18 +197,18 @@ namespace IntraNetCheck
                using (SslStream sslStream = new SslStream(client.GetStream(), false, RemoteCertificateValidationCallback))
                {
                   sslStream.AuthenticateAsClient(strHostname);
-                  byte[] array = Encoding.ASCII.GetBytes(string.Format("GET {0} HTTP/1.0\r\nHost: {1}\r\n\r\n", strPath, strHostname));
-                  sslStream.Write(array);
+                  byte[] request = Encoding.ASCII.GetBytes(string.Format("GET {0} HTTP/1.0\r\nHost: {1}\r\n\r\n", strPath, strHostname));
+                  sslStream.Write(request);
                   sslStream.Flush();
-                  byte[] array3 = new byte[1024];
+                  byte[] readBuffer = new byte[1024];
                   while (true)
                   {
-                     int num2 = sslStream.Read(array3, 0, array3.Length);
-                     if (num2 <= 0)
+                     int bytesRead = sslStream.Read(readBuffer, 0, readBuffer.Length);
+                     if (bytesRead <= 0)
                      {
                         break;
                      }
-                     string text = Encoding.ASCII.GetString(array3, 0, num2);
+                     string text = Encoding.ASCII.GetString(readBuffer, 0, bytesRead);
                      strResult = strResult + text;
                   }
                }
