@@ -64,8 +64,7 @@ namespace IntraNetCheck
       public static List<NInfo> ReadNetworkInterfaces()
       {
          List<NInfo> lstNinfo = new List<NInfo>();
-         NetworkInterface[] allNetworkInterfaces = NetworkInterface.GetAllNetworkInterfaces();
-         foreach (NetworkInterface ni in allNetworkInterfaces)
+         foreach (NetworkInterface ni in NetworkInterface.GetAllNetworkInterfaces())
          {
             NInfo ninfo = new NInfo();
             ninfo.strName = ni.Name;
@@ -127,8 +126,7 @@ namespace IntraNetCheck
             }
          }
 
-         Comparison<NInfo> comparison = new Comparison<NInfo>(Compare);
-         lstNinfo.Sort(comparison);
+         lstNinfo.Sort(Compare);
          return lstNinfo;
       }
 

@@ -469,7 +469,7 @@ namespace IntraNetCheck
             {
                 try
                 {
-                    IPHostEntry host = Dns.GetHostEntry(argStrUrl);
+                    Dns.GetHostEntry(argStrUrl);
                 }
                 catch (SocketException)
                 {

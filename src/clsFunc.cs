@@ -175,13 +175,13 @@ namespace IntraNetCheck
                 long lmax = 0;
                 if (st.Length == 2)
                 {
-                    lmin = StrToLngIp(st[0].ToString());
-                    lmax = StrToLngIp(st[1].ToString());
+                    lmin = StrToLngIp(st[0]);
+                    lmax = StrToLngIp(st[1]);
                 }
                 else if (st.Length == 1)
                 {
-                    lmin = StrToLngIp(st[0].ToString());
-                    lmax = StrToLngIp(st[0].ToString());
+                    lmin = StrToLngIp(st[0]);
+                    lmax = StrToLngIp(st[0]);
                 }
                 lngIpAddress.Add(lmin);
                 lngIpAddress.Add(lmax);
@@ -205,7 +205,7 @@ namespace IntraNetCheck
             string[] strIp = argStrIp.Split('.');
             if (strIp.Length == 4)
             {
-                lngIp = long.Parse(strIp[0].ToString()) * (long)Math.Pow(1000, 3) + long.Parse(strIp[1].ToString()) * (long)Math.Pow(1000, 2) + long.Parse(strIp[2].ToString()) * 1000L + long.Parse(strIp[3].ToString());
+                lngIp = long.Parse(strIp[0]) * (long)Math.Pow(1000, 3) + long.Parse(strIp[1]) * (long)Math.Pow(1000, 2) + long.Parse(strIp[2]) * 1000L + long.Parse(strIp[3]);
             }
             return lngIp;
         }

@@ -668,8 +668,6 @@ namespace IntraNetCheck
                 txtGlobalIp.ForeColor = Color.Blue;
             }
 
-            string strA = strGlobalIp;
-
             //正規表現が設定されている時のみ比較する
             if (strGlobalIpReg != "")
             {
@@ -678,16 +676,16 @@ namespace IntraNetCheck
                 {
                     List<ErrorMessage> lstGlobalIp = new List<ErrorMessage>();
 
-                    if (Regex.IsMatch(strA, strGlobalIpReg))
+                    if (Regex.IsMatch(strGlobalIp, strGlobalIpReg))
                     {
                         //正規表現に設定されている表現と、
                         //Webサーバが返してくるグローバルIPアドレス情報が一致しています
-                        lstGlobalIp.Add(new ErrorMessage(Properties.Resources.MSG_4061_BTN_GlobalIp, strA, strGlobalIpReg));
+                        lstGlobalIp.Add(new ErrorMessage(Properties.Resources.MSG_4061_BTN_GlobalIp, strGlobalIp, strGlobalIpReg));
                     }
                     else
                     {
                         //Webサーバが返してくるグローバルIPアドレス情報と、正規表現に設定されている表現とが一致しなかった
-                        lstGlobalIp.Add(new ErrorMessage(Properties.Resources.ERR_1214_GIP_NotMatch, strA, strGlobalIpReg));
+                        lstGlobalIp.Add(new ErrorMessage(Properties.Resources.ERR_1214_GIP_NotMatch, strGlobalIp, strGlobalIpReg));
                     }
                     outputTxtResult(lstGlobalIp);
 

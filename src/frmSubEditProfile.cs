@@ -885,10 +885,9 @@ namespace IntraNetCheck
         {
             // Only this button writes the edited values back. Closing the form another way leaves
             // gProfile as the caller passed it.
-            XmlProfile workProfile = createXmlFromControls();
             // Replaces the reference rather than changing the caller's object, so the caller must
             // read gProfile after the dialog closes.
-            gProfile = workProfile;
+            gProfile = createXmlFromControls();
             Close();
         }
 
