@@ -447,7 +447,7 @@ namespace IntraNetCheck
                     if (!client.ConnectAsync(strHostname, intPort).Wait(Timeout * 1000))
                     {
                         client.Close();
-                        throw new SocketException(10060);
+                        throw new SocketException((int)SocketError.TimedOut);
                     }
                 }
             }
