@@ -467,7 +467,7 @@ namespace IntraNetCheck
         private void btnCopyFromDesktop_Click(object sender, EventArgs e)
         {
             //コピー先の設定ファイル
-            string strDestDir = XmlConfig.GetXmlConfigDir() + "\\" + Param.STR_XML_CONFIG_FILE;
+            string strDestFile = XmlConfig.GetXmlConfigDir() + "\\" + Param.STR_XML_CONFIG_FILE;
 
             // デスクトップフォルダ
             var strDeskDir = System.Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
@@ -508,13 +508,13 @@ namespace IntraNetCheck
             }
             // When the config folder is the desktop itself, nothing is copied and no message is
             // shown. Copying a file onto itself would fail.
-            if (strDeskFile == strDestDir)
+            if (strDeskFile == strDestFile)
             {
                 return;
             }
 
             // Overwrites the existing config. Any exception from the copy is not caught here.
-            System.IO.File.Copy(strDeskFile, strDestDir, true);
+            System.IO.File.Copy(strDeskFile, strDestFile, true);
 
             MessageBox.Show(Properties.Resources.MSG_4052_BTN_ImportAfter, Properties.Resources.MSG_4007_FORM_Success
                 , MessageBoxButtons.OK
@@ -773,7 +773,7 @@ namespace IntraNetCheck
         private void importFromDesktopDToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //コピー先の設定ファイル
-            string strDestDir = XmlConfig.GetXmlConfigDir() + "\\" + Param.STR_XML_CONFIG_FILE;
+            string strDestFile = XmlConfig.GetXmlConfigDir() + "\\" + Param.STR_XML_CONFIG_FILE;
 
             // デスクトップフォルダ
             var strDeskDir = System.Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
@@ -812,12 +812,12 @@ namespace IntraNetCheck
                 return;
             }
 
-            if (strDeskFile == strDestDir)
+            if (strDeskFile == strDestFile)
             {
                 return;
             }
 
-            System.IO.File.Copy(strDeskFile, strDestDir, true);
+            System.IO.File.Copy(strDeskFile, strDestFile, true);
 
             MessageBox.Show(Properties.Resources.MSG_4052_BTN_ImportAfter
                 , Properties.Resources.MSG_4007_FORM_Success
@@ -839,7 +839,7 @@ namespace IntraNetCheck
         private void copyFromDesktopDToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //コピー先の設定ファイル
-            string strDestDir = XmlConfig.GetXmlConfigDir() + "\\" + Param.STR_XML_CONFIG_FILE;
+            string strDestFile = XmlConfig.GetXmlConfigDir() + "\\" + Param.STR_XML_CONFIG_FILE;
 
             // デスクトップフォルダ
             var strDeskDir = System.Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
@@ -877,12 +877,12 @@ namespace IntraNetCheck
                     , MessageBoxIcon.Error);
                 return;
             }
-            if (strDeskFile == strDestDir)
+            if (strDeskFile == strDestFile)
             {
                 return;
             }
 
-            System.IO.File.Copy(strDeskFile, strDestDir, true);
+            System.IO.File.Copy(strDeskFile, strDestFile, true);
 
             MessageBox.Show(Properties.Resources.MSG_4052_BTN_ImportAfter, Properties.Resources.MSG_4007_FORM_Success
                 , MessageBoxButtons.OK
