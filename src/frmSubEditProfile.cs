@@ -841,27 +841,27 @@ namespace IntraNetCheck
             ptTmp.X = lblNoStaticMask.Location.X;
 
             //***↓ Mask範囲をIp範囲と整合性を取るために修正 2020-08-24
-            stIpRange swork2 = PlaceIpRangeTextbox(lstStrDummy, ptTmp, string.Empty);
+            stIpRange sWorkMask = PlaceIpRangeTextbox(lstStrDummy, ptTmp, string.Empty);
             sWork.arLabel[0].Text = "IP " + (gLabelStaticIp.Length / 2).ToString(); // 2つペアなので     
             // The mask number comes from the IP array length so that "IP n" and "Mask n" always
             // match.
-            swork2.arLabel[0].Text = "Mask " + (gLabelStaticIp.Length / 2).ToString(); // 2つペアなので     
+            sWorkMask.arLabel[0].Text = "Mask " + (gLabelStaticIp.Length / 2).ToString(); // 2つペアなので     
             //***            
 
             tpStatic.Controls.AddRange(sWork.arLabel);
             tpStatic.Controls.AddRange(sWork.arText);
-            tpStatic.Controls.AddRange(swork2.arLabel);
-            tpStatic.Controls.AddRange(swork2.arText);
+            tpStatic.Controls.AddRange(sWorkMask.arLabel);
+            tpStatic.Controls.AddRange(sWorkMask.arText);
 
             gLabelStaticIp[intIndexTextboxAdd] = sWork.arLabel[0];
             gLabelStaticIp[intIndexTextboxAdd2] = sWork.arLabel[1];
             gTxtStaticIp[intIndexTextboxAdd] = sWork.arText[0];
             gTxtStaticIp[intIndexTextboxAdd2] = sWork.arText[1];
 
-            gLabelStaticMask[intIndexTextboxAdd] = swork2.arLabel[0];
-            gLabelStaticMask[intIndexTextboxAdd2] = swork2.arLabel[1];
-            gTxtStaticMask[intIndexTextboxAdd] = swork2.arText[0];
-            gTxtStaticMask[intIndexTextboxAdd2] = swork2.arText[1];
+            gLabelStaticMask[intIndexTextboxAdd] = sWorkMask.arLabel[0];
+            gLabelStaticMask[intIndexTextboxAdd2] = sWorkMask.arLabel[1];
+            gTxtStaticMask[intIndexTextboxAdd] = sWorkMask.arText[0];
+            gTxtStaticMask[intIndexTextboxAdd2] = sWorkMask.arText[1];
         }
         //====ここまで　6種類のボックスを追加するイベント=======
 
