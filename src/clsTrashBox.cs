@@ -10,8 +10,8 @@ using System.Text;
 namespace IntraNetCheck
 {
     /// <summary>
-    /// Test helpers. Each method overwrites its argument, so the caller's value never reaches the
-    /// connection.
+    /// Test helpers. The two connection tests overwrite their argument, so the caller's value never
+    /// reaches the connection.
     /// </summary>
     class clsTrashBox
     {
