@@ -284,7 +284,7 @@ namespace IntraNetCheck
    public class GlobalIpUrlCheckResult
    {
       public string strResult;
-      public string strFirstGlobalIp;
+      public string strFirstGlobalIp = string.Empty;
       public bool boolError = false;
    }
 }

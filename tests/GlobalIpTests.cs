@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -8,6 +9,7 @@ using Xunit;
 
 namespace IntraNetCheck.Tests
 {
+    [Collection("app")]
     public class GlobalIpTests
     {
         /// <summary>Serves one HTTP/1.0 answer with the given body on a port of 127.0.0.1.</summary>
@@ -39,6 +41,25 @@ namespace IntraNetCheck.Tests
             await served;
             Assert.False(result.boolError);
             Assert.Equal("127.0.0.1", result.strFirstGlobalIp);
+        }
+
+        [Fact]
+        public void GlobalIpButtonShowsAFailedLookUpInRedAndComparesIt()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            listener.Stop();
+            var cfg = new XmlConfig { txtGlobalUrl = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/", txtGlobalIpReg = @"^127\.0\.0\.1$" };
+            cfg.lstXmls.Add(new XmlProfile { strSetName = "Office" });
+            clsFunc.XmlWriteSetting2(cfg);
+            using (var frm = new frmMain())
+            {
+                frm.Show();
+                AppFixture.Answer(DialogResult.Yes);
+                AppFixture.Click(frm, "btnGlobalIp");
+                Assert.Equal(Color.Red, AppFixture.Get<TextBox>(frm, "txtGlobalIp").ForeColor);
+                Assert.StartsWith(Resources.ERR_1214_GIP_NotMatch, AppFixture.Get<TextBox>(frm, "txtResult").Text);
+            }
         }
 
         [Fact]
